@@ -40,8 +40,10 @@ namespace Tests
 			Assert.Equal(21, bar.ToolBarItems.Count);
 			Find<XRadioButton>(form, "xRadioButton1").Checked = true;
 			Assert.Equal(XTextEdge.Left, bar.TextAlign);
-			Find<XRadioButton>(form, "xRadioButton3").Checked = true;
+			Find<XRadioButton>(form, "xRadioButton2").Checked = true;
 			Assert.Equal(XTextEdge.Top, bar.TextAlign);
+			Find<XRadioButton>(form, "xRadioButton3").Checked = true;
+			Assert.Equal(XTextEdge.Right, bar.TextAlign);
 			Find<XRadioButton>(form, "xRadioButton6").Checked = true;
 			Assert.Equal(DockStyle.Left, bar.Dock);
 			Assert.InRange(bar.Width, 20, 200);

@@ -239,7 +239,9 @@ namespace XComponent.Windows.XPUI
 			if (found != hoverItem)
 			{
 				hoverItem = found;
-				toolTip.SetToolTip(this, found != null ? ((XToolBarButton)found).Tooltip : null);
+				toolTip.Hide(this);
+				if (found != null && ((XToolBarButton)found).Tooltip != null)
+					toolTip.Show(((XToolBarButton)found).Tooltip, this, found.Bounds.Left, found.Bounds.Bottom + 2);
 				Invalidate();
 			}
 			base.OnMouseMove(e);
@@ -248,7 +250,7 @@ namespace XComponent.Windows.XPUI
 		protected override void OnMouseLeave(EventArgs e)
 		{
 			hoverItem = null;
-			toolTip.SetToolTip(this, null);
+			toolTip.Hide(this);
 			Invalidate();
 			base.OnMouseLeave(e);
 		}

@@ -542,10 +542,10 @@ namespace XPDemo.Bars
 		/// </summary>
 		private void xRadioButton2_CheckedChanged(object sender, System.EventArgs e)
 		{
-			//Right
+			//Top
 			if(xRadioButton2.Checked)
 			{
-				xToolBar1.TextAlign = XTextEdge.Right;
+				xToolBar1.TextAlign = XTextEdge.Top;
 			}
 		}
 
@@ -569,10 +569,10 @@ namespace XPDemo.Bars
 
 		private void xRadioButton3_CheckedChanged(object sender, System.EventArgs e)
 		{
-			//Top
+			//Right
 			if (xRadioButton3.Checked)
 			{
-				xToolBar1.TextAlign = XTextEdge.Top;
+				xToolBar1.TextAlign = XTextEdge.Right;
 			}
 		}
 
