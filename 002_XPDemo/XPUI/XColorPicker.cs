@@ -1,5 +1,5 @@
 using System;
-using System.Collections;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -38,14 +38,14 @@ namespace XComponent.Windows.XPUI
 		{
 			SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.DoubleBuffer
 				| ControlStyles.ResizeRedraw, true);
-			ArrayList list = new ArrayList();
+			List<Color> list = new List<Color>();
 			foreach (KnownColor known in Enum.GetValues(typeof(KnownColor)))
 			{
 				Color color = Color.FromKnownColor(known);
 				if (!color.IsSystemColor && color.A == 255)
 					list.Add(color);
 			}
-			colors = (Color[])list.ToArray(typeof(Color));
+			colors = list.ToArray();
 		}
 
 		public Color SelectedColor

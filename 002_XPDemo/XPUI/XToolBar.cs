@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -132,7 +133,7 @@ namespace XComponent.Windows.XPUI
 		private int Arrange()
 		{
 			bool vertical = Vertical;
-			ArrayList shown = new ArrayList();
+			List<XToolBarItemBase> shown = new List<XToolBarItemBase>();
 			foreach (XToolBarItemBase item in toolBarItems)
 			{
 				item.Bounds = Rectangle.Empty;
@@ -146,7 +147,7 @@ namespace XComponent.Windows.XPUI
 			{
 				for (int i = 0; i < shown.Count; i++)
 				{
-					sizes[i] = ((XToolBarItemBase)shown[i]).Measure(g, this);
+					sizes[i] = shown[i].Measure(g, this);
 					if (shown[i] is XToolBarButton)
 						equal = Math.Max(equal, sizes[i].Height);
 				}
@@ -156,7 +157,7 @@ namespace XComponent.Windows.XPUI
 			int limit = vertical ? Height - padding.Bottom : Width - padding.Right;
 			int[] lines = new int[shown.Count];
 			int[] alongs = new int[shown.Count];
-			ArrayList lineSizes = new ArrayList();
+			List<int> lineSizes = new List<int>();
 			int along = start;
 			int lineSize = 16;
 			for (int i = 0; i < shown.Count; i++)
@@ -182,16 +183,16 @@ namespace XComponent.Windows.XPUI
 			for (int line = 0; line < lineSizes.Count; line++)
 			{
 				lineStarts[line] = across;
-				across += (int)lineSizes[line];
+				across += lineSizes[line];
 			}
 			for (int i = 0; i < shown.Count; i++)
 			{
-				int size = (int)lineSizes[lines[i]];
+				int size = lineSizes[lines[i]];
 				int thickness = vertical ? sizes[i].Width : sizes[i].Height;
 				if (thickness == 0)
 					thickness = size;
 				int position = lineStarts[lines[i]] + (size - thickness) / 2;
-				((XToolBarItemBase)shown[i]).Bounds = vertical
+				shown[i].Bounds = vertical
 					? new Rectangle(position, alongs[i], thickness, sizes[i].Height)
 					: new Rectangle(alongs[i], position, sizes[i].Width, thickness);
 			}
