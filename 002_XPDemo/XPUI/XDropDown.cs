@@ -43,11 +43,14 @@ namespace XComponent.Windows.XPUI
 
 		private void dropButton_Click(object sender, EventArgs e)
 		{
+			if (dropDownFormClassName == null)
+				return;
 			Type formType = null;
 			foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
 			{
-				if (formType == null && dropDownFormClassName != null)
-					formType = assembly.GetType(dropDownFormClassName);
+				formType = assembly.GetType(dropDownFormClassName);
+				if (formType != null)
+					break;
 			}
 			if (formType == null || !typeof(Form).IsAssignableFrom(formType))
 				return;
