@@ -104,23 +104,34 @@ namespace Tests
 		}
 
 		[Fact]
-		public void DropDownFormDropsDownDropDownFormForm()
+		public void DropDownFormFormDropsDownAndGoesWhenItLosesFocusInTheModalStart()
 		{
 			DropDownForm form = new DropDownForm();
-			form.Show();
-			try
+			Form dropped = null;
+			Timer timer = new Timer();
+			int ticks = 0;
+			timer.Interval = 100;
+			timer.Tick += delegate
 			{
-				((Button)Find<XDropDown>(form, "xDropDown1").Controls.Find("dropButton", false)[0]).PerformClick();
-				Form dropped = null;
-				foreach (Form open in Application.OpenForms)
-					if (open is DropDownFormForm) dropped = open;
-				Assert.NotNull(dropped);
-				dropped.Close();
-			}
-			finally
-			{
-				form.Close();
-			}
+				ticks++;
+				if (dropped == null && Form.ActiveForm == form)
+				{
+					((Button)Find<XDropDown>(form, "xDropDown1").Controls.Find("dropButton", false)[0]).PerformClick();
+					foreach (Form open in Application.OpenForms)
+						if (open is DropDownFormForm) dropped = open;
+				}
+				else if (dropped != null && Form.ActiveForm == dropped)
+					form.Activate();
+				else if ((dropped != null && dropped.IsDisposed) || ticks == 50)
+				{
+					timer.Stop();
+					Click(Find<XButton>(form, "xButton1"));
+				}
+			};
+			timer.Start();
+			form.ShowDialog();
+			Assert.NotNull(dropped);
+			Assert.True(dropped.IsDisposed);
 		}
 
 		[Fact]

@@ -72,7 +72,7 @@ namespace XComponent.Windows.XPUI
 
 		private void dropDownForm_Deactivate(object sender, EventArgs e)
 		{
-			((Form)sender).Close();
+			((Form)sender).Dispose();
 		}
 	}
 }
