@@ -71,6 +71,10 @@ namespace Tests
 				}
 				Find<XTextBox>(form, "txtBDefault").Text = "x";
 				Assert.Equal(8, buttons[2].BrightnessDefault);
+				Find<XTextBox>(form, "txtPulseBMin").Text = "";
+				Find<XTextBox>(form, "txtPulseInterval").Text = "x";
+				Assert.Equal(7, buttons[1].PulseBrightnessMin);
+				Assert.Equal(200, buttons[1].PulseInterval);
 				Find<XButtonEx>(form, "cmdReset").PerformClick();
 				foreach (XButtonEx button in buttons)
 				{

@@ -435,7 +435,7 @@ namespace XPDemo.Buttons
 			}
 			catch (System.Exception)
 			{
-				iValue = 10;
+				iValue = 7;
 			}
 			aquaButton1.PulseBrightnessMin = iValue;
 			aquaButton2.PulseBrightnessMin = iValue;
@@ -453,7 +453,7 @@ namespace XPDemo.Buttons
 			}
 			catch (System.Exception)
 			{
-				iValue = 10;
+				iValue = 200;
 			}
 			aquaButton1.PulseInterval = iValue;
 			aquaButton2.PulseInterval = iValue;

@@ -33,6 +33,7 @@ namespace CalteRix.Tools
 			if ( (ideVersion!="2003") && (ideVersion!="2005"))
 				return;
 				
+			DTE objDTE= null;
 			try 
 			{
 				Type type= null;
@@ -51,7 +52,7 @@ namespace CalteRix.Tools
 
 				// Starts a separate IDE instance through COM automation.
 				object obj= System.Activator.CreateInstance(type,true);
-				DTE objDTE= (DTE)obj ;
+				objDTE= (DTE)obj ;
 				Window objWindow= objDTE.Windows.Item(EnvDTE.Constants.vsWindowKindToolbox);
 				ToolBoxTabs toolboxTabs= ((ToolBox)objWindow.Object).ToolBoxTabs;
 			
@@ -83,12 +84,15 @@ namespace CalteRix.Tools
 					// Adding a tool in a toolbox tab
 					toolboxTab.ToolBoxItems.Add(tabName,componentPath,vsToolBoxItemFormat.vsToolBoxItemFormatDotNETComponent);
 				}
-
-				// Closes the automation instance so it does not stay running after setup.
-				objWindow.DTE.Quit();
 			}
 			catch(Exception)
 			{
+			}
+			finally
+			{
+				// Closes the automation instance, also after a failed call, so it does not stay
+				// running after setup.
+				Quit(objDTE);
 			}
 		}
 
@@ -97,18 +101,22 @@ namespace CalteRix.Tools
 		/// </summary>
 		public static void UpdateToolbox2005()
 		{
+			DTE objDTE= null;
 			try 
 			{
 				// Only the 2005 IDE is targeted; any failure, including a missing IDE, is
 				// swallowed.
 				Type type= System.Type.GetTypeFromProgID("VisualStudio.DTE.8.0");
 				object obj= System.Activator.CreateInstance(type);
-				DTE objDTE= (DTE)obj ;
+				objDTE= (DTE)obj ;
 				objDTE.ExecuteCommand("Tools.InstallCommunityControls","");
-				objDTE.Quit();
 			}
 			catch(Exception)
 			{
+			}
+			finally
+			{
+				Quit(objDTE);
 			}
 
 		}
@@ -127,6 +135,7 @@ namespace CalteRix.Tools
 			if ( (ideVersion!="2003") && (ideVersion!="2005"))
 				return;
 				
+			DTE objDTE= null;
 			try 
 			{
 				Type type= null;
@@ -144,7 +153,7 @@ namespace CalteRix.Tools
 				}
 
 				object obj= System.Activator.CreateInstance(type,true);
-				DTE objDTE= (DTE)obj ;
+				objDTE= (DTE)obj ;
 				Window objWindow= objDTE.Windows.Item(EnvDTE.Constants.vsWindowKindToolbox);
 				ToolBoxTabs toolboxTabs= ((ToolBox)objWindow.Object).ToolBoxTabs;
 			
@@ -158,11 +167,30 @@ namespace CalteRix.Tools
 					if (toolboxTab.Name.Equals(tabName))
 					{
 						toolboxTab.Delete();
-						objWindow.DTE.Quit();
 						break;
 					}
 				}
-				objWindow.DTE.Quit();
+			}
+			catch(Exception)
+			{
+			}
+			finally
+			{
+				Quit(objDTE);
+			}
+		}
+
+		/// <summary>
+		/// Quit the automation instance if one was started; a failure here is swallowed like the
+		/// others.
+		/// </summary>
+		/// <param name="objDTE"></param>
+		private static void Quit(DTE objDTE)
+		{
+			try 
+			{
+				if (objDTE!=null)
+					objDTE.Quit();
 			}
 			catch(Exception)
 			{
