@@ -387,12 +387,10 @@ namespace XPDemo.Buttons
 		/// </summary>
 		private void txtBDefault_TextChanged(object sender, System.EventArgs e)
 		{
-			string s;
 			short iBDefault;
-			s = txtBDefault.Text;
 			try
 			{
-				iBDefault = Convert.ToInt16(s);
+				iBDefault = Convert.ToInt16(txtBDefault.Text);
 			}
 			catch (System.Exception)
 			{
@@ -408,12 +406,10 @@ namespace XPDemo.Buttons
 		/// </summary>
 		private void txtPulseBMax_TextChanged(object sender, System.EventArgs e)
 		{
-			string s;
 			short iValue;
-			s = txtPulseBMax.Text;
 			try
 			{
-				iValue = Convert.ToInt16(s);
+				iValue = Convert.ToInt16(txtPulseBMax.Text);
 			}
 			catch (System.Exception)
 			{
@@ -426,12 +422,10 @@ namespace XPDemo.Buttons
 
 		private void txtPulseBMin_TextChanged(object sender, System.EventArgs e)
 		{
-			string s;
 			short iValue;
-			s = txtPulseBMin.Text;
 			try
 			{
-				iValue = Convert.ToInt16(s);
+				iValue = Convert.ToInt16(txtPulseBMin.Text);
 			}
 			catch (System.Exception)
 			{
@@ -444,12 +438,10 @@ namespace XPDemo.Buttons
 
 		private void txtPulseInterval_TextChanged(object sender, System.EventArgs e)
 		{
-			string s;
 			int iValue;
-			s = txtPulseInterval.Text;
 			try
 			{
-				iValue = Convert.ToInt16(s);
+				iValue = Convert.ToInt16(txtPulseInterval.Text);
 			}
 			catch (System.Exception)
 			{

@@ -51,8 +51,7 @@ namespace CalteRix.Tools
 				}
 
 				// Starts a separate IDE instance through COM automation.
-				object obj= System.Activator.CreateInstance(type,true);
-				objDTE= (DTE)obj ;
+				objDTE= (DTE)System.Activator.CreateInstance(type,true);
 				Window objWindow= objDTE.Windows.Item(EnvDTE.Constants.vsWindowKindToolbox);
 				ToolBoxTabs toolboxTabs= ((ToolBox)objWindow.Object).ToolBoxTabs;
 			
@@ -107,8 +106,7 @@ namespace CalteRix.Tools
 				// Only the 2005 IDE is targeted; any failure, including a missing IDE, is
 				// swallowed.
 				Type type= System.Type.GetTypeFromProgID("VisualStudio.DTE.8.0");
-				object obj= System.Activator.CreateInstance(type);
-				objDTE= (DTE)obj ;
+				objDTE= (DTE)System.Activator.CreateInstance(type);
 				objDTE.ExecuteCommand("Tools.InstallCommunityControls","");
 			}
 			catch(Exception)
@@ -152,8 +150,7 @@ namespace CalteRix.Tools
 						break;
 				}
 
-				object obj= System.Activator.CreateInstance(type,true);
-				objDTE= (DTE)obj ;
+				objDTE= (DTE)System.Activator.CreateInstance(type,true);
 				Window objWindow= objDTE.Windows.Item(EnvDTE.Constants.vsWindowKindToolbox);
 				ToolBoxTabs toolboxTabs= ((ToolBox)objWindow.Object).ToolBoxTabs;
 			
